@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using TDCore.Diagnostics;
+using TDCore.Messaging;
+using TDCore.Global;
+using AlcSys;
+using AlcLogic;
+
+namespace AlcRecLang.FormControl
+{
+    /// <summary>
+    /// Labels for the announcement detail window.
+    /// </summary>
+    public class RSSDetailControl_Lang 
+    {
+        public const string OSHIRASE = "お知らせ";
+        public const string TOZIRU = "閉じる";
+    }
+}

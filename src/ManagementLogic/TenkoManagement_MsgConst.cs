@@ -1,0 +1,6 @@
+namespace AlcRecLang.ManagementLogic {
+
+    public class TenkoManagement_MsgConst : TenkoManagement_MsgConst_Base {
+
+    }
+}

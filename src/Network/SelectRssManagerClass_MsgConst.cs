@@ -1,0 +1,21 @@
+using TDCore.Global;
+
+namespace AlcRecLang.Network
+{
+    /// <summary>
+    /// ALC-Recで使用するメッセージ定数クラスです。
+    /// </summary>
+    /// <remarks>
+    /// 定数値の範囲は MsgConstKbn.cs を参照してください。
+    /// new で生成されたインスタンスは MsgServer の AddMessageConst メソッドで登録する必要があります。
+    /// </remarks>
+    public class SelectRssManagerClass_MsgConst : SelectRssManagerClass_MsgConst_Base
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public SelectRssManagerClass_MsgConst()
+        {
+        }
+    }
+}
