@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using TDCore.Global;
-using TDCore.Logging;
-using AlcLogic;
 
 
 namespace AlcRecLang.FileIO

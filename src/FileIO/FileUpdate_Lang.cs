@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using TDCore.Global;
-using ALCCOM;
-using BldFileIO;
-using AlcSys;
 
 namespace AlcRecLang.FileIO
 {

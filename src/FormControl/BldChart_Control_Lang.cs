@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing.Text;
 using System.Resources;
-using BldLogic;
 
 
 

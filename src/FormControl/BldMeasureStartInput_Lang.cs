@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using TDCore.Messaging;
-using AlcLogic;
-using BldLogic;
-using AlcSys;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using AlcSys;
 using TDCore.Global;
-using TDCore.Messaging;
-using BldLogic;
-using AlcLogic;
 namespace AlcRecLang.FormControl
 {
     /// <summary>

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using TDCore.Diagnostics;
 using TDCore.Global;
-using BldLogic;
-using AlcLogic;
-using TDCore.Messaging;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AlcLogic.XMLClasses;
-using AlcSys;
-using BldLogic;
-using TDCore.Messaging;
-using AlcLogic;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using TDCore.Global;
-using TDCore.Messaging;
-using AlcLogic;
 
 namespace AlcRecLang.FormControl
 {

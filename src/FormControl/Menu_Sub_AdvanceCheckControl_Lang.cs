@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using TDCore.Messaging;
-using AlcLogic;
-using AlcSys;
 
 
 namespace AlcRecLang.FormControl

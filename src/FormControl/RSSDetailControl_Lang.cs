@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using TDCore.Diagnostics;
-using TDCore.Messaging;
 using TDCore.Global;
-using AlcSys;
-using AlcLogic;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using TDCore.Diagnostics;
-using AlcLogic;
 
 namespace AlcRecLang.FormControl
 {

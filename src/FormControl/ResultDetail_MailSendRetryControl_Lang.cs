@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using System.Drawing;using TDCore.Diagnostics;
+using System.Drawing;
 using TDCore.Global;
-using BldLogic;
-using AlcLogic;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,4 +1,3 @@
-using TDUtilLang;
 
 namespace AlcRecLang.FormLogic
 {

@@ -1,5 +1,4 @@
 using TDCore.Global;
-using TDCore.Global.DataBase;
 namespace AlcRec.FileIO
 {
     /// <summary>

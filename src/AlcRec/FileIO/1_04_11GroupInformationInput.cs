@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using TDCore.Global;
-using TDCore.Interface;
-using TDCore.Global.DataBase;
 
 namespace AlcRec.FileIO
 {

@@ -4,10 +4,6 @@ using System.Timers;
 using System.Data.Common;
 using System.Data.SqlClient;
 using TDCore.Global;
-using TDCore.Global.WinAPI;
-using TDCore.Global.DataBase;
-using TDCore.Interface;
-using TDCore.Interface.Window.BaseForm;
 
 namespace AlcRec.FormLogic
 {

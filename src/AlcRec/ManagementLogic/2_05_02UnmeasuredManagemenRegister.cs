@@ -1,6 +1,5 @@
 using System.Data.Common;
 using TDCore.Global;
-using TDCore.Global.WinAPI;
 
 namespace AlcRec.ManagementLogic
 {
