@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using AlcRec.FileIO;
 using AlcRecLang.FileIO;
 using Xunit;
@@ -22,6 +23,30 @@ namespace AlcRecLang.Tests
                 catch (Exception e)
                 {
                     failures.Add(type.FullName + ": " + e.InnerException?.Message);
+                }
+            }
+            Assert.Empty(failures);
+        }
+
+        [Fact]
+        public void EveryTextHasGaplessPlaceholdersAndFormats()
+        {
+            var failures = new List<string>();
+            foreach (Type type in Catalogues.Types())
+            {
+                foreach (KeyValuePair<int, string> text in Catalogues.Texts(Activator.CreateInstance(type)))
+                {
+                    var slots = new SortedSet<int>(Regex.Matches(text.Value, @"(?<!\{)\{(\d+)[,:}]")
+                        .Cast<Match>().Select(m => int.Parse(m.Groups[1].Value)));
+                    try
+                    {
+                        Assert.Equal(Enumerable.Range(0, slots.Count), slots);
+                        string.Format(text.Value, new object[slots.Count]);
+                    }
+                    catch (Exception e)
+                    {
+                        failures.Add(type.FullName + " " + text.Key + ": " + e.GetType().Name);
+                    }
                 }
             }
             Assert.Empty(failures);

@@ -436,7 +436,7 @@ namespace AlcRecLang.DB
             // This is the only Msg_INFO entry in the class, and its ID ends in 2. Its text carries
             // four positional slots, so callers need to supply four values when formatting it.
             _msgDic.Add(DB_INFO_TEMPERATURE_WRITE_TIMEOUT, new MsgRecordObject());
-            _msgDic[DB_INFO_TEMPERATURE_WRITE_TIMEOUT].msg = "【体温測定結果テーブル】タイムアウトデータ（{ 0},{ 1},{ 2},{ 3}）";
+            _msgDic[DB_INFO_TEMPERATURE_WRITE_TIMEOUT].msg = "【体温測定結果テーブル】タイムアウトデータ（{0},{1},{2},{3}）";
             _msgDic[DB_INFO_TEMPERATURE_WRITE_TIMEOUT].lv = Msg_INFO;
             _msgDic.Add(DB_ERROR_TEMPERATURE_WRITE_MAKE_SQL, new MsgRecordObject());
             _msgDic[DB_ERROR_TEMPERATURE_WRITE_MAKE_SQL].msg = "体温測定結果テーブル書込でＳＱＬ作成エラーが発生しました。";

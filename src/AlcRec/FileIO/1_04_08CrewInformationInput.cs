@@ -213,7 +213,7 @@ namespace AlcRec.FileIO
             //63.測定者CSVファイルに文字数オーバーが検出されました。(65304034)
             //-----------------------
             _msgDic.Add(FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR, new MsgRecordObject());
-            _msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{1}文字迄）（行:{1} 桁:{2} 値:{3}）";
+            _msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{0}文字迄）（行:{1} 桁:{2} 値:{3}）";
             _msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].lv = 4;
 
             //-----------------------
