@@ -24,16 +24,12 @@ namespace AlcRecLang.Mail
 		public readonly string[] ID                     = new string[]{ "ID", "ID", "ID" };
 		public readonly string[] HIDUKE                 = new string[]{ "日付", "Date", "Ngày" };
 		public readonly string[] ZIKAN                  = new string[]{ "時間", "Time", "Thời gian" };
-		/// <summary>
-		/// Holds four entries where most fields hold three, so positions after the English title do
-		/// not line up with the three-entry fields.
-		/// </summary>
-		public readonly string[] SOKUTEI_KEKKA          = new string[]{ "測定結果", "Test Result", "Test result", "Kết quả đo" };
+		public readonly string[] SOKUTEI_KEKKA          = new string[]{ "測定結果", "Test Result", "Kết quả đo" };
         public readonly string[] SOKUTEI_BASYO          = new string[]{ "測定場所", "Breathalyzer Test Location", "Địa điểm đo" };
         public readonly string[] IDO                    = new string[]{ "緯度", "Latitude", "Vĩ độ" };
         public readonly string[] KEIDO                  = new string[]{ "経度", "Longitude", "Kinh độ" };
-        public readonly string[] SOKUTEI_ZYUSYO         = new string[]{ "測定住所", "Test Address", "Test address", "Địa chỉ đo" };
-        public readonly string[] SOKUTEI_KAISU          = new string[]{ "測定回数", "Number of Tests", "Test counts", "Số lần đo" };
+        public readonly string[] SOKUTEI_ZYUSYO         = new string[]{ "測定住所", "Test Address", "Địa chỉ đo" };
+        public readonly string[] SOKUTEI_KAISU          = new string[]{ "測定回数", "Number of Tests", "Số lần đo" };
         public readonly string[] MENKYO_KIGEN           = new string[]{ "免許期限", "License Period", "Thời hạn giấy phép" };
 		public readonly string[] KINMUKEITAI            = new string[]{ "勤務形態", "Work type", "Loại hình công việc" };
 		public readonly string[] KAISHI                 = new string[]{ "開始", "Start", "Bắt đầu" };
