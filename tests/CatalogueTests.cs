@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using AlcRec.FileIO;
 using AlcRecLang.FileIO;
@@ -50,6 +51,20 @@ namespace AlcRecLang.Tests
                 }
             }
             Assert.Empty(failures);
+        }
+
+        [Fact]
+        public void EveryDeclaredCodeHasARecord()
+        {
+            var missing = new List<string>();
+            foreach (Type type in Catalogues.Types())
+            {
+                IDictionary<int, string> texts = Catalogues.Texts(Activator.CreateInstance(type));
+                missing.AddRange(type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.FlattenHierarchy)
+                    .Where(f => f.FieldType == typeof(int) && f.DeclaringType.Assembly == type.Assembly && !texts.ContainsKey((int)f.GetValue(null)))
+                    .Select(f => type.FullName + "." + f.Name));
+            }
+            Assert.Empty(missing);
         }
 
         [Fact]

@@ -115,6 +115,7 @@ namespace AlcRecLang.ManagementLogic {
             _msgDic.Add(ALC_TNK_NOT_SET_MOBILE, new MsgRecordObject { msg = "モバイルから受信した測定結果で点呼を行う設定になっていません。", lv = 3 });
             _msgDic.Add(ALC_TNK_NOT_EXIST_ID, new MsgRecordObject { msg = "登録にないIDで点呼を行うことはできません。", lv = 3 });
             _msgDic.Add(ALC_TNK_NOT_SET_AT_TENKOAPP, new MsgRecordObject { msg = "点呼アプリで対面点呼を行う設定になっていません。", lv = 3 });
+            _msgDic.Add(ALC_TNK_RUN_SD, new MsgRecordObject { msg = "SDカードから起動しているため、測定結果から点呼を行うことはできません。", lv = 3 });
             // {0} is the reason the communication failed.
             _msgDic.Add(ALC_TNK_FAIL_COMMUNICATION, new MsgRecordObject { msg = "点呼アプリとの通信に失敗しました。\n失敗理由：{0}", lv = 4 });
             _msgDic.Add(ALC_TNK_NOT_INSTALL, new MsgRecordObject { msg = "点呼アプリのインストール情報が見つかりません。\nもう一度点呼アプリのインストールを行ってください。", lv = 4 });
