@@ -117,9 +117,9 @@ namespace AlcRecLang.FormLogic
             /// </summary>
             public const string WAREKI = "gyy年M月d日";
             /// <summary>
-            /// Has no year specifier, so 年 is copied as a literal: 2024-04-05 formats as "年4月5日".
+            /// Four-digit year, then the month and day without leading zeros: 2024-04-05 formats as "2024年4月5日".
             /// </summary>
-            public const string DATE = "年M月d日";
+            public const string DATE = "yyyy年M月d日";
         }
 
         /// <summary>
