@@ -124,7 +124,7 @@ namespace AlcRecLang.FileIO
 
 
         /// <summary>
-        /// NOT＿ID＿NUMBER＿ERR   数字以外のIDでは｛0｝を開始できません
+        /// NOT＿ID＿NUMBER＿ERR   数字以外のIDでは{0}を開始できません
         /// </summary>
         public const int NOT_ID_NUMBER_ERR = 65802054;        //InputInformationClass
         #endregion
@@ -225,9 +225,7 @@ namespace AlcRecLang.FileIO
 
 
             _msgDic.Add(NOT_ID_NUMBER_ERR, new MsgRecordObject());
-            // The braces around 0 are full-width characters, unlike the ASCII braces in the other
-            // entries.
-            _msgDic[NOT_ID_NUMBER_ERR].msg = "数字以外のIDでは｛0｝を開始できません";
+            _msgDic[NOT_ID_NUMBER_ERR].msg = "数字以外のIDでは{0}を開始できません";
             _msgDic[NOT_ID_NUMBER_ERR].lv = 4;
         }
     }

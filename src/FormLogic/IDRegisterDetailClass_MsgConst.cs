@@ -75,7 +75,7 @@ namespace AlcRecLang.FormLogic
             _msgDic[ICNUMBER_ALREADY_REGIST].lv = 4;
             _msgDic.Add(NOT_SELECT_CAMERA, new MsgRecordObject());
             _msgDic[NOT_SELECT_CAMERA].msg = "カメラが選択されていせん。";
-            _msgDic[NOT_SELECT_CAMERA].lv = 4;
+            _msgDic[NOT_SELECT_CAMERA].lv = 3;
         }
     }
 

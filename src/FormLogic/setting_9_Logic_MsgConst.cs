@@ -101,7 +101,7 @@ namespace AlcRecLang.FormLogic
             this._msgDic.Add(SET09_ERR_BACKUP_DRIVE, new MsgRecordObject());
             // A drive root cannot be the backup target, so a subfolder is required.
             this._msgDic[SET09_ERR_BACKUP_DRIVE].msg = "ドライブの直下をバックアップ先に設定できません。";
-            this._msgDic[SET09_ERR_BACKUP_DRIVE].lv = (short)LogAlert.QUESTION;
+            this._msgDic[SET09_ERR_BACKUP_DRIVE].lv = (short)LogAlert.ERROR;
 
         }
     }

@@ -66,11 +66,10 @@ namespace AlcRecLang.ManagementLogic
 
             // ALC-Recがバックグランドで実行中のため強制終了
             _msgDic.Add(ASD_FROM_REC_WARN, new MsgRecordObject());
-            // Logged at error level even though its summary describes a forced exit, not a
-            // failure. Registered last although its code sits between others, so the order of
+            // Registered last although its code sits between others, so the order of
             // registration does not have to follow the code numbers.
             _msgDic[ASD_FROM_REC_WARN].msg = "ALC-Recがバックグランドで実行中の為、強制終了させました。";
-            _msgDic[ASD_FROM_REC_WARN].lv = LV_ERR;
+            _msgDic[ASD_FROM_REC_WARN].lv = LV_WARN;
         }
     }
 }

@@ -24,15 +24,13 @@ namespace AlcRecLang.ManagementLogic
 
         public SokuteiResultRecieveCompData_LogConst_Base() 
         {
-            // All three records here are level 1. A failed file delete is logged but raised no
-            // higher than the temp-data access record.
             _msgDic.Add(FILE_OUTPUT_SOKUTEI_CSV_OUTPUT_ERROR_TEMP_FILE_SRR_DEBUG, new MsgRecordObject());
             _msgDic[FILE_OUTPUT_SOKUTEI_CSV_OUTPUT_ERROR_TEMP_FILE_SRR_DEBUG].msg = "一時データのアクセスに問題が発生しました。";
             _msgDic[FILE_OUTPUT_SOKUTEI_CSV_OUTPUT_ERROR_TEMP_FILE_SRR_DEBUG].lv = 1;
 
             _msgDic.Add(TIMEREWIND_FILEDELETE_WARN, new MsgRecordObject());
             _msgDic[TIMEREWIND_FILEDELETE_WARN].msg = "時計巻き戻し時のファイル削除に失敗しました。";
-            _msgDic[TIMEREWIND_FILEDELETE_WARN].lv = 1;
+            _msgDic[TIMEREWIND_FILEDELETE_WARN].lv = 3;
 
             _msgDic.Add(LASTEXPORTDATE_FILEDELETE_DEBUG, new MsgRecordObject());
             _msgDic[LASTEXPORTDATE_FILEDELETE_DEBUG].msg = "CSV日時出力で、前回出力時刻ファイルの削除に失敗しました。";

@@ -778,7 +778,7 @@ namespace AlcRecLang.SystemCommunication
 
             _msgDic.Add(BLUETOOTH_DOWNLOAD_TEMPERATURE_PROCESS_GET_SOFT_VERSION_FAIL, new MsgRecordObject());
             _msgDic[BLUETOOTH_DOWNLOAD_TEMPERATURE_PROCESS_GET_SOFT_VERSION_FAIL].msg = "ソフト情報データ取得に失敗しました。";
-            _msgDic[BLUETOOTH_DOWNLOAD_TEMPERATURE_PROCESS_GET_SOFT_VERSION_FAIL].lv = (short)LOG_LV_DBG1;
+            _msgDic[BLUETOOTH_DOWNLOAD_TEMPERATURE_PROCESS_GET_SOFT_VERSION_FAIL].lv = (short)LOG_LV_WARN;
 
             _msgDic.Add(BLUETOOTH_DOWNLOAD_TEMPERATURE_PROCESS_SET_TEMPERATURE_OBJECT, new MsgRecordObject());
             // Logged at INFORMATION when the temperature object has been set after a download.
